@@ -2,8 +2,6 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharpPro;
-using Crestron.SimplSharpPro.CrestronThread;
 
 namespace UserModule_MATRIXPRESETCONTROL
 {
@@ -44,7 +42,7 @@ namespace UserModule_MATRIXPRESETCONTROL
             __context__.SourceCodeLine = 87;
             // The valid range is 1 through PRESET_MAX_NUM inclusive, so 0 always fails, and if
             // PRESET_MAX_NUM is 0 every number fails.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PRESETID > PRESET_MAX_NUM.Value ))  || ( Functions.BoolToInt ( PRESETID < 1 ) ) ) ) 
+            if ( Functions.TestForTrue  ( Functions.BoolToInt ( (Functions.TestForTrue ( Functions.BoolToInt ( PRESETID > PRESET_MAX_NUM.Value ) ) || Functions.TestForTrue ( Functions.BoolToInt ( PRESETID < 1 ) )) ) ) ) 
                 { 
                 __context__.SourceCodeLine = 89;
                 // An out-of-range number sends this fixed string instead of a command.

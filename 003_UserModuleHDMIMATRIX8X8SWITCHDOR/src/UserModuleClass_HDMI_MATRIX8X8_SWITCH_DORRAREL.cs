@@ -1545,7 +1545,7 @@ public override void LogosSimplSharpInitialize()
     
 }
 
-public UserModuleClass_HDMI_MATRIX8X8_SWITCH_DORRAREL ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName.ToUpper(), InstanceName, ReferenceID, nEncodingType ) {}
+public UserModuleClass_HDMI_MATRIX8X8_SWITCH_DORRAREL ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
 
 
         /// <summary>
