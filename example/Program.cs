@@ -7,11 +7,11 @@ Host host = new Host( args.Length > 0 ? args[0] : "", Console.WriteLine );
 string line;
 while ( ( line = Console.ReadLine() ) != null )
 {
-    if ( line.Trim().Length == 0 )
+    if ( line.Length == 0 )
         continue;
     try
     {
-        host.Apply( line.Trim() );
+        host.Apply( line );
     }
     catch ( Exception e ) when ( e is KeyNotFoundException || e is FormatException || e is OverflowException )
     {
