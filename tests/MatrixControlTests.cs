@@ -23,10 +23,11 @@ namespace Tests
         }
 
         [Fact]
-        public void LockOnAndPanelUnlockAlsoSetThePanelLockFeedback()
+        public void LockOnAndPanelUnlockAndPanelLockOffAlsoSetThePanelLockFeedback()
         {
-            Assert.Equal( new[] { "PANEL_LOCK_ON_FB 1", "PANEL_LOCK_OFF_FB 0", "PANEL_LOCK_ON_FB 0", "PANEL_LOCK_OFF_FB 1" },
-                Drive.Module( "matrix", @"FROM_DEVICE lock on\r\npanel unlock\r\n" ) );
+            Assert.Equal( new[] { "PANEL_LOCK_ON_FB 1", "PANEL_LOCK_OFF_FB 0", "PANEL_LOCK_ON_FB 0", "PANEL_LOCK_OFF_FB 1",
+                    "PANEL_LOCK_ON_FB 1", "PANEL_LOCK_OFF_FB 0", "PANEL_LOCK_ON_FB 0", "PANEL_LOCK_OFF_FB 1" },
+                Drive.Module( "matrix", @"FROM_DEVICE lock on\r\npanel unlock\r\nlock on\r\nPanel Lock Off\r\n" ) );
         }
 
         [Fact]
@@ -89,9 +90,9 @@ namespace Tests
         }
 
         [Fact]
-        public void RepliesAreReadLineByLineInAnyCaseAndAPartialReplyIsNotJoinedToTheNext()
+        public void RepliesAreReadLineByLineInAnyCaseAndAReplySplitOverTwoEventsIsJoined()
         {
-            Assert.Equal( new[] { "POWER_ON_FB 1", "POWER_OFF_FB 0", "BEEP_ON_FB 0", "BEEP_OFF_FB 1" },
+            Assert.Equal( new[] { "POWER_ON_FB 1", "POWER_OFF_FB 0", "BEEP_ON_FB 0", "BEEP_OFF_FB 1", "PANEL_LOCK_ON_FB 1", "PANEL_LOCK_OFF_FB 0" },
                 Drive.Module( "matrix", @"FROM_DEVICE POWER ON\r\nBeep Off\r\npanel", @"FROM_DEVICE  lock\r\n" ) );
         }
 

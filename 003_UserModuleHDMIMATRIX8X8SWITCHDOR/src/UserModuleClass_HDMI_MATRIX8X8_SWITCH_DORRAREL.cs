@@ -222,9 +222,9 @@ namespace UserModule_HDMI_MATRIX8X8_SWITCH_DORRAREL
                 } 
             
             __context__.SourceCodeLine = 174;
-            // Either "lock on" or "panel lock" counts as locked. This test runs before the
-            // lock-off test.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.TestForTrue ( Functions.BoolToInt ( Functions.Find( "lock on" , DATA ) > 0 ) ) || Functions.TestForTrue ( Functions.BoolToInt ( Functions.Find( "panel lock" , DATA ) > 0 ) )) ))  ) ) 
+            // Either "lock on", or "panel lock" without "lock off", counts as locked. This test
+            // runs before the lock-off test.
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (Functions.TestForTrue ( Functions.BoolToInt ( Functions.Find( "lock on" , DATA ) > 0 ) ) || Functions.TestForTrue ( Functions.BoolToInt ( (Functions.TestForTrue ( Functions.BoolToInt ( Functions.Find( "panel lock" , DATA ) > 0 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( Functions.Find( "lock off" , DATA ) == 0 ) )) ) )) ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 176;
                 PANEL_LOCK_ON_FB  .Value = (ushort) ( 1 ) ; 
@@ -1232,10 +1232,10 @@ object FROM_DEVICE_OnChange_25 ( Object __EventInfo__ )
             } 
         
         __context__.SourceCodeLine = 519;
-        // Text still in the buffer at this point has no CR LF. It is discarded rather than kept
-        // for the next change event, so a reply is parsed only if its terminator arrives in the
-        // same event as its start.
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( FROM_DEVICE ) > 0 ))  ) ) 
+        // Text still in the buffer at this point has no CR LF. It is kept for the next change
+        // event, so a reply whose terminator arrives later is parsed then; only text longer than
+        // TEMP's 100 characters, which cannot be one reply, is discarded.
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( FROM_DEVICE ) > 100 ))  ) ) 
             { 
             __context__.SourceCodeLine = 521;
             Functions.ClearBuffer ( FROM_DEVICE ) ; 
