@@ -5,7 +5,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net;
-using System.Reflection;
 
 namespace Crestron.Logos.SplusObjects
 {
@@ -256,17 +255,12 @@ namespace Crestron.Logos.SplusObjects
         public SplusStructAttribute( int id, bool first, bool second ) {}
     }
 
-    /// <summary>A structure kept in nonvolatile memory; PopulateCustomAttributeList registers its fields.</summary>
+    /// <summary>A structure kept in nonvolatile memory; its fields need no registering here.</summary>
     public class SplusStructureBase
     {
-        public FieldInfo[] Members { get; private set; }
-
         public SplusStructureBase( SplusObject owner ) {}
 
-        public void PopulateCustomAttributeList( bool all )
-        {
-            Members = GetType().GetFields( BindingFlags.Public | BindingFlags.Instance );
-        }
+        public void PopulateCustomAttributeList( bool all ) {}
     }
 
     public class SocketInfo
