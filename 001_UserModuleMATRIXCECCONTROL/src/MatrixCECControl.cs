@@ -1235,28 +1235,28 @@ object FROM_DEVICE_OnChange_31 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         // Holds one reply line, up to 100 characters.
-        CrestronString __SPLS_TMPVAR__NEWDATA_RECEIVE__V2__  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
+        CrestronString REPLY_LINE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
         
-        ushort __FN_FINDED__POSITION__V2__ = 0;
+        ushort CRLF_POSITION = 0;
         
         __context__.SourceCodeLine = 411;
         // 0 means no complete line is present, so the loop body never runs and only the
         // trailing-text clear below applies.
-        __FN_FINDED__POSITION__V2__ = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
+        CRLF_POSITION = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
         __context__.SourceCodeLine = 412;
-        while ( Functions.TestForTrue  ( ( Functions.BoolToInt( __FN_FINDED__POSITION__V2__ > 0 ))  ) ) 
+        while ( Functions.TestForTrue  ( ( Functions.BoolToInt( CRLF_POSITION > 0 ))  ) ) 
             { 
             __context__.SourceCodeLine = 414;
             // Takes the text up to the found position off the head of the buffer, and lowercases
             // it so the lowercase keywords in ANALYSISRECEIVEDATA match whatever case the switcher
             // uses.
-            __SPLS_TMPVAR__NEWDATA_RECEIVE__V2__  .UpdateValue ( Functions.Lower (  Functions.Remove( __FN_FINDED__POSITION__V2__ , FROM_DEVICE ) )  ) ; 
+            REPLY_LINE  .UpdateValue ( Functions.Lower (  Functions.Remove( CRLF_POSITION , FROM_DEVICE ) )  ) ; 
             __context__.SourceCodeLine = 415;
             // The next terminator is located before the current line is analysed. The loop
             // condition then reflects the buffer as it stands after this removal.
-            __FN_FINDED__POSITION__V2__ = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
+            CRLF_POSITION = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
             __context__.SourceCodeLine = 417;
-            ANALYSISRECEIVEDATA (  __context__ , __SPLS_TMPVAR__NEWDATA_RECEIVE__V2__) ; 
+            ANALYSISRECEIVEDATA (  __context__ , REPLY_LINE) ; 
             __context__.SourceCodeLine = 412;
             } 
         
