@@ -106,9 +106,9 @@ namespace UserModule_HDMI_MATRIX8X8_SWITCH_DORRAREL
             }
             
         /// <summary>
-        /// Both bounds are inclusive: ISVALID2(x, 1, 8) accepts 1 and 8 and rejects 0 and 9.
+        /// Both bounds are inclusive: ISINRANGE(x, 1, 8) accepts 1 and 8 and rejects 0 and 9.
         /// </summary>
-        private ushort ISVALID2 (  SplusExecutionContext __context__, ushort PORT , ushort MIN_START , ushort MAX_END ) 
+        private ushort ISINRANGE (  SplusExecutionContext __context__, ushort PORT , ushort MIN_START , ushort MAX_END ) 
             { 
             
             __context__.SourceCodeLine = 138;
@@ -1013,7 +1013,7 @@ object VIDEOSWITCH_ALL_OUTPUT_SELECT_OnChange_19 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 447;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( VIDEOSWITCH_ALL_OUTPUT_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 8 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( VIDEOSWITCH_ALL_OUTPUT_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 8 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 448;
             CMD  .UpdateValue ( "s in " + Functions.ItoA (  (int) ( VIDEOSWITCH_ALL_OUTPUT_SELECT  .UshortValue ) ) + " av out 0"  ) ; 
@@ -1046,7 +1046,7 @@ object HDMI_SCALER_ALL_SELECT_OnChange_20 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 457;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( HDMI_SCALER_ALL_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( HDMI_SCALER_ALL_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 458;
             CMD  .UpdateValue ( "s hdmi 0 scaler " + Functions.ItoA (  (int) ( HDMI_SCALER_ALL_SELECT  .UshortValue ) )  ) ; 
@@ -1079,7 +1079,7 @@ object CAT_DSC_MODE_ALL_SELECT_OnChange_21 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 467;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( CAT_DSC_MODE_ALL_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( CAT_DSC_MODE_ALL_SELECT  .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 468;
             CMD  .UpdateValue ( "s cat 0 dsc mode " + Functions.ItoA (  (int) ( CAT_DSC_MODE_ALL_SELECT  .UshortValue ) )  ) ; 
@@ -1113,7 +1113,7 @@ object VIDEOSWITCH_OUTPUT_SELECT_OnChange_22 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 478;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( VIDEOSWITCH_OUTPUT_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 8 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( VIDEOSWITCH_OUTPUT_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 8 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 479;
             CMD  .UpdateValue ( "s in " + Functions.ItoA (  (int) ( VIDEOSWITCH_OUTPUT_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) ) + " av out " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) )  ) ; 
@@ -1146,7 +1146,7 @@ object CAT_DSC_MODE_SELECT_OnChange_23 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 489;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( CAT_DSC_MODE_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( CAT_DSC_MODE_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 490;
             CMD  .UpdateValue ( "s cat " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " dsc mode " + Functions.ItoA (  (int) ( CAT_DSC_MODE_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) )  ) ; 
@@ -1179,7 +1179,7 @@ object HDMI_SCALER_SELECT_OnChange_24 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 500;
-        if ( Functions.TestForTrue  ( ( ISVALID2( __context__ , (ushort)( HDMI_SCALER_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( ISINRANGE( __context__ , (ushort)( HDMI_SCALER_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) , (ushort)( 1 ) , (ushort)( 3 ) ))  ) ) 
             { 
             __context__.SourceCodeLine = 501;
             CMD  .UpdateValue ( "s hdmi " + Functions.ItoA (  (int) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ) + " scaler " + Functions.ItoA (  (int) ( HDMI_SCALER_SELECT[ (int)Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ] .UshortValue ) )  ) ; 
